@@ -218,10 +218,10 @@ namespace Microsoft.Samples.SerialTest
 			// The offset is held in a byte, so attributes must sit at offsets below 256. The
 			// two-byte encoders also touch ptr_buffer + 1.
 			ptr_buffer = ((byte)(registro_atributo[indice_do_atributo + 2]));
-			switch ((int)registro_atributo[indice_do_atributo + 3])
+			switch (registro_atributo[indice_do_atributo + 3])
 			{
 
-				case FRAC_4_1: normaliza_valor_frac_4_1(ptr_buffer);
+				case FRAC_4: normaliza_valor_frac_4_1(ptr_buffer);
 					break;
 				case FRAC_7_2: normaliza_valor_frac_7_2(ptr_buffer);
 					break;
@@ -233,7 +233,7 @@ namespace Microsoft.Samples.SerialTest
 				// "off" threshold.
 				case 4: normaliza_valor_frac_8(ptr_buffer);
 					break;
-				case INT_8_10: normaliza_valor_int_8_10(ptr_buffer);
+				case INT_8_x10: normaliza_valor_int_8_10(ptr_buffer);
 					break;
 				case INT_16:
 				// Literal 2 is encoded like INT_16. The display side shows "off" when the value
@@ -242,7 +242,7 @@ namespace Microsoft.Samples.SerialTest
 					break;
 				case FRAC_14: normaliza_valor_frac_14(ptr_buffer);
 					break;
-				case ANGLE: normaliza_angulo(ptr_buffer);
+				case ANGULO: normaliza_angulo(ptr_buffer);
 					break;
 			}
             // prog_view_run is raised only for the duration of programacao_view. Anything reacting
@@ -399,8 +399,8 @@ namespace Microsoft.Samples.SerialTest
 		/// </summary>
 		void divide_multiplicador()
 		{
-			if (registro_atributo[indice_do_atributo + 4] == RTC) temp_float = rtc_float;
-			if (registro_atributo[indice_do_atributo + 4] == RTC_GS) temp_float = rtc_gs_float;
+			if (registro_atributo[indice_do_atributo + 4] == RTC_F_INDICE) temp_float = rtc_float;
+			if (registro_atributo[indice_do_atributo + 4] == RTC_GS_INDICE) temp_float = rtc_gs_float;
 			if (registro_atributo[indice_do_atributo + 4] == NO_MULT) temp_float = 1;
 			temp_double = temp_double / temp_float;
 		}
@@ -412,68 +412,68 @@ namespace Microsoft.Samples.SerialTest
 		void ajusta_multiplicador_tipo()
 		{
 			temp_float = 1;
-			if (registro_atributo[indice_do_atributo + 4] == RTC) temp_float = rtc_float;
-			if (registro_atributo[indice_do_atributo + 4] == RTC_GS) temp_float = rtc_gs_float;
+			if (registro_atributo[indice_do_atributo + 4] == RTC_F_INDICE) temp_float = rtc_float;
+			if (registro_atributo[indice_do_atributo + 4] == RTC_GS_INDICE) temp_float = rtc_gs_float;
 			if (registro_atributo[indice_do_atributo + 4] == NO_MULT) temp_float = 1;
-			switch ((int)registro_atributo[indice_do_atributo + 3])
+			switch (registro_atributo[indice_do_atributo + 3])
 			{
 				case FRAC_7_2:
-					temp_float = temp_float * ((float)(programacao_reg[registro_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)programacao_reg[registro_atributo[indice_do_atributo + 2] + 1]);
+					temp_float = temp_float * ((float)(programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1]);
 					temp_float = temp_float / 128;
 					convert_data_to_string2(temp_float);
 					break;
-				case FRAC_8: temp_float = temp_float * ((float)programacao_reg[registro_atributo[indice_do_atributo + 2]] + ((float)programacao_reg[registro_atributo[indice_do_atributo + 2] + 1] / MULT_POW_8));
+				case FRAC_8: temp_float = temp_float * ((float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] + ((float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] / MULT_POW_8));
 					convert_data_to_string1(temp_float);
 					break;
-				case FRAC_4_1:
-					temp_float = temp_float * ((float)(programacao_reg[registro_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)programacao_reg[registro_atributo[indice_do_atributo + 2] + 1]);
+				case FRAC_4:
+					temp_float = temp_float * ((float)(programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1]);
 					temp_float = temp_float / DIV_FRAC_4_1;
 					convert_data_to_string2(temp_float);
 					break;
-				case FRAC_8_3: temp_float = temp_float * ((float)programacao_reg[registro_atributo[indice_do_atributo + 2]] + ((float)programacao_reg[registro_atributo[indice_do_atributo + 2] + 1] / MULT_POW_8));
+				case FRAC_8_3: temp_float = temp_float * ((float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] + ((float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] / MULT_POW_8));
 					convert_data_to_string2(temp_float);
 					break;
-				case FRAC_8_2_CASAS_1: temp_float = temp_float * ((float)programacao_reg[registro_atributo[indice_do_atributo + 2]] + ((float)programacao_reg[registro_atributo[indice_do_atributo + 2] + 1] / MULT_POW_8));
+				case FRAC_8_2_CASAS_1: temp_float = temp_float * ((float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] + ((float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] / MULT_POW_8));
 					convert_data_to_string2(temp_float);
 					break;
 				// Here the low byte alone is divided by MULT_POW_8. The display reads "off" at or
 				// above the attribute's limit for the selected 1A/5A range minus 0.004.
-				case 4: temp_float = temp_float * ((float)programacao_reg[registro_atributo[indice_do_atributo + 2]] + ((float)programacao_reg[registro_atributo[indice_do_atributo + 2] + 1]) / MULT_POW_8);
+				case 4: temp_float = temp_float * ((float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] + ((float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1]) / MULT_POW_8);
 					if (temp_float >= (float)(registro_atributo[indice_do_atributo + 1 + seleciona_1A_5A] - 0.004))
 						tmp_string = "off";
 					else
 						convert_data_to_string1(temp_float);
 					break;
-				case FRAC_14: temp_float = temp_float * ((float)(programacao_reg[registro_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)programacao_reg[registro_atributo[indice_do_atributo + 2] + 1]);
+				case FRAC_14: temp_float = temp_float * ((float)(programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1]);
 					temp_float = temp_float / DIV_FRAC_14;
 					convert_data_to_string2(temp_float);
 					break;
-				case INT_8: temp_float = temp_float * ((float)programacao_reg[registro_atributo[indice_do_atributo + 2]]);
+				case INT_8: temp_float = temp_float * ((float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2]]);
 					convert_data_to_string1(temp_float);
 					break;
-				case INT_8_10: temp_float = programacao_reg[registro_atributo[indice_do_atributo + 2]];
+				case INT_8_x10: temp_float = programacao_reg[(int)registro_atributo[indice_do_atributo + 2]];
 					temp_float = temp_float * NO_MULT_10;
 					convert_data_to_string1(temp_float);
 					break;
 				// INT_16 and case 2 ignore the multiplier and show the raw 16-bit value.
-				case INT_16: temp_float = ((float)(programacao_reg[registro_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)programacao_reg[registro_atributo[indice_do_atributo + 2] + 1]);
+				case INT_16: temp_float = ((float)(programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1]);
 					convert_data_to_string1(temp_float);
 					break;
 				case 2:
-					temp_float = (float)(programacao_reg[registro_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)programacao_reg[registro_atributo[indice_do_atributo + 2] + 1];
+					temp_float = (float)(programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1];
 					if (temp_float == ((float)registro_atributo[indice_do_atributo + 1 + seleciona_1A_5A]))
 						tmp_string = "off";
 					else
 						convert_data_to_string1(temp_float);
 					break;
-				case DIGITAL_VAR:
+				case INT_ON_OFF:
 					{
-						comboBox_select = programacao_reg[registro_atributo[indice_do_atributo + 2]];
+						comboBox_select = programacao_reg[(int)registro_atributo[indice_do_atributo + 2]];
 					}
 					break;
 				// The stored half-angle is doubled back and truncated. Only 0 to 30 and 339 to 359
 				// degrees are shown. Anything else displays "ERRO".
-				case ANGLE: temp_float = programacao_reg[registro_atributo[indice_do_atributo + 2]] + ((float)programacao_reg[registro_atributo[indice_do_atributo + 2] + 1] / MULT_POW_8);
+				case ANGULO: temp_float = programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] + ((float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] / MULT_POW_8);
 					temp_float = temp_float * 2;
 					temp_float = temp_float - (temp_float % 1);
 					if ((temp_float >= 339) && (temp_float <= 359))
@@ -490,13 +490,13 @@ namespace Microsoft.Samples.SerialTest
 				case MSB_FIRST_BCD:
 					// The byte is packed BCD: high nibble tens, low nibble units. For example,
 					// 0x47 gives 47.
-					temp_float = ((programacao_reg[registro_atributo[indice_do_atributo + 2]] & 0xF0) >> 4) * 10 + (programacao_reg[registro_atributo[indice_do_atributo + 2]] & 0x0F);
+					temp_float = ((programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] & 0xF0) >> 4) * 10 + (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] & 0x0F);
 					convert_data_to_string1(temp_float);
 					break;
-				case BPS:
+				case INT_8_BPS:
 					// The index adds seleciona_1A_5A to the byte offset. Codes not listed leave
 					// tmp_string unchanged.
-					switch (programacao_reg[registro_atributo[indice_do_atributo + 2 + seleciona_1A_5A]])
+					switch (programacao_reg[(int)registro_atributo[indice_do_atributo + 2 + seleciona_1A_5A]])
 					{
 						case BPS_0_6: tmp_string = "0.60"; break;
 						case BPS_1_2: tmp_string = "1.20"; break;
@@ -515,24 +515,24 @@ namespace Microsoft.Samples.SerialTest
 			}
 		}
 		/// <summary>
-		/// Converts measurement bytes from medidas_reg_6104 into display text. RTC and RTC_GS both
-		/// scale by rtc_float/5. For other multiplier codes, the previous temp_float carries over.
+		/// Converts measurement bytes from medidas_reg_6104 into display text. RTC scales by rtc_float/5
+		/// and RTC_GS by rtc_gs_float/5. For other multiplier codes, the previous temp_float carries over.
 		/// </summary>
 		void ajusta_multiplicador_medida()
 		{
-			if (medidas_atributo[indice_do_atributo + 4] == RTC) temp_float = rtc_float / 5;
-			if (medidas_atributo[indice_do_atributo + 4] == RTC_GS) temp_float = rtc_float / 5;
-			switch ((int)medidas_atributo[indice_do_atributo + 3])
+			if (medidas_atributo[indice_do_atributo + 4] == RTC_F_INDICE) temp_float = rtc_float / 5;
+			if (medidas_atributo[indice_do_atributo + 4] == RTC_GS_INDICE) temp_float = rtc_gs_float / 5;
+			switch (medidas_atributo[indice_do_atributo + 3])
 			{
 				case SIGNED_FRAC_8_7:
 					// SIGNED_FRAC_8_7 does not use the multiplier. The integer.fraction value is
 					// divided by 64.
-					temp_float = medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] + ((float)medidas_reg_6104[medidas_atributo[indice_do_atributo + 2] + 1] / MULT_POW_8);
+					temp_float = medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] + ((float)medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2] + 1] / MULT_POW_8);
 					temp_float = temp_float / 64;
 					convert_data_to_string_medida(temp_float);
 					break;
 				case FRAC_8_7:
-					temp_float = temp_float * ((float)(medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)medidas_reg_6104[medidas_atributo[indice_do_atributo + 2] + 1]);
+					temp_float = temp_float * ((float)(medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2] + 1]);
 					// FRAC_8_7 divides by 256 when seleciona_127_220 is 0 and by 128 otherwise, so
 					// the same bytes read twice as large in the other setting.
 					if (seleciona_127_220 == 0)
@@ -542,32 +542,32 @@ namespace Microsoft.Samples.SerialTest
 					convert_data_to_string_medida(temp_float);
 					break;
 				case FRAC_8_5:
-					temp_float = temp_float * ((float)(medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)medidas_reg_6104[medidas_atributo[indice_do_atributo + 2] + 1]);
+					temp_float = temp_float * ((float)(medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2] + 1]);
 					temp_float = temp_float / 128;
 					convert_data_to_string0(temp_float);
 					break;
-				case FRAC_8_8:
-					temp_float = temp_float * ((float)(medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)medidas_reg_6104[medidas_atributo[indice_do_atributo + 2] + 1]);
+				case FRAC_8:
+					temp_float = temp_float * ((float)(medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2] + 1]);
 					temp_float = temp_float / 256;
 					convert_data_to_string_medida(temp_float);
 					break;
-				case FRAC_4_1:
-					temp_float = temp_float * (medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] + ((float)medidas_reg_6104[medidas_atributo[indice_do_atributo + 2] + 1] / MULT_POW_8));
+				case FRAC_4:
+					temp_float = temp_float * (medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] + ((float)medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2] + 1] / MULT_POW_8));
 					temp_float = temp_float / DIV_FRAC_4_1;
 					convert_data_to_string_medida(temp_float);
 					break;
 				case FRAC_16_16:
-					temp_float = temp_float * ((float)(medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)medidas_reg_6104[medidas_atributo[indice_do_atributo + 2] + 1]);
+					temp_float = temp_float * ((float)(medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2] + 1]);
 					temp_float = temp_float / 65536;
 					convert_data_to_string_medida(temp_float);
 					break;
 				case FRAC_4_12:
-					temp_float = temp_float * ((float)(medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)medidas_reg_6104[medidas_atributo[indice_do_atributo + 2] + 1]);
+					temp_float = temp_float * ((float)(medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2] + 1]);
 					temp_float = temp_float / 4096;
 					convert_data_to_string_medida(temp_float);
 					break;
 				case INT_16:
-					temp_float = ((float)(medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)medidas_reg_6104[medidas_atributo[indice_do_atributo + 2] + 1]);
+					temp_float = ((float)(medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2] + 1]);
 					convert_data_to_string1(temp_float);
 					break;
 				case 2:

@@ -528,68 +528,68 @@ namespace Microsoft.Samples.SerialTest
 			indice_do_atributo = 40;
             // Each bit of one status byte drives one indicator: red when set, white when clear.
             // The byte's index comes from medidas_atributo at position indice_do_atributo + 2.
-            if ((medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] & 0x01) == 0x01)     
+            if ((medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] & 0x01) == 0x01)     
                 button_coil_TRIP_LONG_IA.Image = Resources.quadrado_vermelho; 
             else 
                 button_coil_TRIP_LONG_IA.Image = Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] & 0x02) == 0x02) 
+            if ((medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] & 0x02) == 0x02) 
                 button_coil_TRIP_LONG_IB.Image = Resources.quadrado_vermelho; 
             else 
                 button_coil_TRIP_LONG_IB.Image = Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] & 0x04) == 0x04) 
+            if ((medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] & 0x04) == 0x04) 
                 button_coil_TRIP_LONG_IC.Image = Resources.quadrado_vermelho; 
             else 
                 button_coil_TRIP_LONG_IC.Image = Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] & 0x08) == 0x08) 
+            if ((medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] & 0x08) == 0x08) 
                 button_coil_TRIP_SHORT_IA.Image = Resources.quadrado_vermelho; 
             else 
                 button_coil_TRIP_SHORT_IA.Image = Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] & 0x10) == 0x10) 
+            if ((medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] & 0x10) == 0x10) 
                 button_coil_TRIP_SHORT_IB.Image = Resources.quadrado_vermelho; 
             else 
                 button_coil_TRIP_SHORT_IB.Image = Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] & 0x20) == 0x20) 
+            if ((medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] & 0x20) == 0x20) 
                 button_coil_TRIP_SHORT_IC.Image = Resources.quadrado_vermelho; 
             else 
                 button_coil_TRIP_SHORT_IC.Image = Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] & 0x40) == 0x40) 
+            if ((medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] & 0x40) == 0x40) 
                 button_coil_TRIP_SHORT_IG.Image = Resources.quadrado_vermelho; 
             else 
                 button_coil_TRIP_SHORT_IG.Image = Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] & 0x80) == 0x80) 
+            if ((medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] & 0x80) == 0x80) 
                 button_coil_TRIP_INST_IA.Image = Resources.quadrado_vermelho; 
             else 
                 button_coil_TRIP_INST_IA.Image = Resources.quadrado_branco;
 			indice_do_atributo = 45;
-            if ((medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] & 0x01) == 0x01) 
+            if ((medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] & 0x01) == 0x01) 
                 button_coil_TRIP_INST_IB.Image = Resources.quadrado_vermelho; 
             else 
                 button_coil_TRIP_INST_IB.Image = Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] & 0x02) == 0x02) 
+            if ((medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] & 0x02) == 0x02) 
                 button_coil_TRIP_INST_IC.Image = Resources.quadrado_vermelho; 
             else 
                 button_coil_TRIP_INST_IC.Image = Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] & 0x04) == 0x04) 
+            if ((medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] & 0x04) == 0x04) 
                 button_coil_TRIP_61.Image = Resources.quadrado_vermelho; 
             else 
                 button_coil_TRIP_61.Image = Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] & 0x08) == 0x08) 
+            if ((medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] & 0x08) == 0x08) 
                 button_saida_disparo.Image = Resources.quadrado_vermelho; 
             else 
                 button_saida_disparo.Image = Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] & 0x10) == 0x10) 
+            if ((medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] & 0x10) == 0x10) 
                 button_saida_NA1.Image = Resources.quadrado_vermelho; 
             else 
                 button_saida_NA1.Image = Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] & 0x20) == 0x20) 
+            if ((medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] & 0x20) == 0x20) 
                 button_saida_NA2.Image = Resources.quadrado_vermelho; 
             else 
                 button_saida_NA2.Image = Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] & 0x40) == 0x40) 
+            if ((medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] & 0x40) == 0x40) 
                 button_saida_NA3.Image = Resources.quadrado_vermelho; 
             else 
                 button_saida_NA3.Image = Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] & 0x80) == 0x80) 
+            if ((medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] & 0x80) == 0x80) 
             {
                 button_saida_NA4.Image = Resources.quadrado_vermelho; 
             }
@@ -598,15 +598,15 @@ namespace Microsoft.Samples.SerialTest
                 button_saida_NA4.Image = Resources.quadrado_branco;
             }
 			indice_do_atributo = 50;
-            if ((medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] & 0x01) == 0x01) 
+            if ((medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] & 0x01) == 0x01) 
                 button_coil_entrada_XB1.Image = Resources.quadrado_vermelho; 
             else 
                 button_coil_entrada_XB1.Image = Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] & 0x02) == 0x02) 
+            if ((medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] & 0x02) == 0x02) 
                 button_coil_entrada_XB2.Image = Resources.quadrado_vermelho; 
             else 
                 button_coil_entrada_XB2.Image = Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo[indice_do_atributo + 2]] & 0x04) == 0x04) 
+            if ((medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] & 0x04) == 0x04) 
                 button_coil_entrada_XB3.Image = Resources.quadrado_vermelho; 
             else 
                 button_coil_entrada_XB3.Image = Resources.quadrado_branco;

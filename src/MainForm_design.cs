@@ -52,6 +52,38 @@ namespace Microsoft.Samples.SerialTest
 		public const double FRAC_5					        = 28; 
 		public const double FRAC_1					        = 29; 
 		public const double FRAC_6_ANG				        = 30; 
+		public const double FRAC_8_3				        = 31; 
+		public const double DATA					        = 32; 
+		public const double MSB_FIRST_BCD			        = 33; 
+		public const double SIGNED_FRAC_8_7			        = 34; 
+		public const double FRAC_8_7				        = 35; 
+		public const double FRAC_8_5				        = 36; 
+		public const double FRAC_16_16				        = 37; 
+		public const double FRAC_4_12				        = 38; 
+		
+		/// <summary>
+		/// Multipliers and divisors shared by the encoders and decoders of programacao_reg.
+		/// </summary>
+		public const int MULT_POW_8							= 256;
+		public const int MULT_POW_6							= 64;
+		public const int DIV_FRAC_4_1						= 16;
+		public const int DIV_FRAC_14						= 16384;
+		public const int NO_MULT_10							= 10;
+		
+		/// <summary>
+		/// Relay baud-rate codes: comboBox_BPS stores its selected index, so they follow its item order.
+		/// </summary>
+		public const byte BPS_0_6							= 0;
+		public const byte BPS_1_2							= 1;
+		public const byte BPS_2_4							= 2;
+		public const byte BPS_4_8							= 3;
+		public const byte BPS_9_6							= 4;
+		public const byte BPS_14_4							= 5;
+		public const byte BPS_19_2							= 6;
+		public const byte BPS_28_8							= 7;
+		public const byte BPS_38_4							= 8;
+		public const byte BPS_57_6							= 9;
+		public const byte BPS_115_2							= 10;
 		
 		public const int Tipo_mURP1501		                  = 68;
 		
