@@ -98,6 +98,29 @@ namespace SerialmURP_CP.Tests
             combo.SelectedItem = caminho;
         }
 
+        /// <summary>
+        /// Answers the next file dialog titled so as the user does: types the path in its file
+        /// name box and presses Open or Save (under Mono the dialog is a form in OpenForms).
+        /// </summary>
+        public static void ResponderDialogo(string titulo, string caminho)
+        {
+            var relogio = new System.Windows.Forms.Timer { Interval = 200 };
+            relogio.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.Text != titulo) continue;
+                    relogio.Stop();
+                    foreach (Control c in f.Controls)
+                        if (c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = caminho;
+                    foreach (Control c in f.Controls)
+                        if (c is Button && (c.Text == "Open" || c.Text == "Save")) ((Button)c).PerformClick();
+                    return;
+                }
+            };
+            relogio.Start();
+        }
+
         /// <summary>Pumps the message loop until the condition holds or the time is up.</summary>
         public static bool Esperar(Func<bool> condicao, int ms = 20000)
         {
