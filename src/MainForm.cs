@@ -8,10 +8,13 @@ namespace Microsoft.Samples.SerialTest {
     public partial class MainForm : Form {
 
         [STAThread]
-        static void Main()
+        static void Main(string[] args)
         {
             Application.EnableVisualStyles();
-            Application.Run(new MainForm());
+            MainForm form = new MainForm();
+            // The first argument names a settings file (without .rcf) to write to the relay.
+            if (args.Length > 0) form.ArquivoTeste = args[0];
+            Application.Run(form);
         }
 
     void MainForm_Closing(object sender, System.ComponentModel.CancelEventArgs e)
