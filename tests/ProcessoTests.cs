@@ -108,8 +108,7 @@ namespace SerialmURP_CP.Tests
                 try
                 {
                     Porta(outro, rele.Caminho);
-                    Clicar(outro, "ler_config_icone");
-                    Assert.True(Concluir(outro));
+                    LerRele(outro);
                     Assert.Equal("1500", Texto(outro, "maskedTextBox_RTC_RELE"));
                     Assert.Equal("7", Texto(outro, "maskedTextBox_I_INST_F"));
                 }
@@ -127,8 +126,7 @@ namespace SerialmURP_CP.Tests
                 {
                     Assert.True(Campo<GroupBox>(form, "groupBox_calibracao").Visible);
                     Porta(form, rele.Caminho);
-                    Clicar(form, "ler_config_icone");
-                    Assert.True(Concluir(form));
+                    LerRele(form);
                     Assert.Equal("400", Texto(form, "maskedTextBox_Calibracao_IA"));
                     Digitar(form, "maskedTextBox_Calibracao_IA", "450");
                     Digitar(form, "maskedTextBox_Calibracao_IG", "170");
@@ -142,8 +140,7 @@ namespace SerialmURP_CP.Tests
                 {
                     Assert.False(Campo<GroupBox>(outro, "groupBox_calibracao").Visible);
                     Porta(outro, rele.Caminho);
-                    Clicar(outro, "ler_config_icone");
-                    Assert.True(Concluir(outro));
+                    LerRele(outro);
                     Assert.Equal("450", Texto(outro, "maskedTextBox_Calibracao_IA"));
                     Assert.Equal("400", Texto(outro, "maskedTextBox_Calibracao_IB"));
                     Assert.Equal("170", Texto(outro, "maskedTextBox_Calibracao_IG"));

@@ -134,6 +134,13 @@ namespace SerialmURP_CP.Tests
             return true;
         }
 
+        /// <summary>Reads the relay's settings with the form's own button, to the end of the exchange.</summary>
+        public static void LerRele(MainForm form)
+        {
+            Clicar(form, "ler_config_icone");
+            Assert.True(Concluir(form));
+        }
+
         /// <summary>Pumps until the exchange in course ends (the form closes the port).</summary>
         public static bool Concluir(MainForm form, string mensagem = "Aguardando comando")
         {

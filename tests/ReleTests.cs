@@ -37,8 +37,7 @@ namespace SerialmURP_CP.Tests
                 var form = AbrirNo(rele);
                 try
                 {
-                    Clicar(form, "ler_config_icone");
-                    Assert.True(Concluir(form));
+                    LerRele(form);
                     Assert.Equal("S68", Texto(form, "textBox_reg136_tipo"));
                     Assert.Equal("600", Texto(form, "maskedTextBox_RTC_RELE"));
                     Assert.Equal("0,5", Texto(form, "maskedTextBox_IP_F"));
@@ -64,8 +63,7 @@ namespace SerialmURP_CP.Tests
                 var form = AbrirNo(rele);
                 try
                 {
-                    Clicar(form, "ler_config_icone");
-                    Assert.True(Concluir(form));
+                    LerRele(form);
                     Digitar(form, "maskedTextBox_RTC_RELE", "800");
                     Digitar(form, "maskedTextBox_T_DEF_N", "0,5");
                     Clicar(form, "carregar_config_icone");
@@ -76,8 +74,7 @@ namespace SerialmURP_CP.Tests
                 var outro = AbrirNo(rele);
                 try
                 {
-                    Clicar(outro, "ler_config_icone");
-                    Assert.True(Concluir(outro));
+                    LerRele(outro);
                     Assert.Equal("800", Texto(outro, "maskedTextBox_RTC_RELE"));
                     Assert.Equal("0,5", Texto(outro, "maskedTextBox_T_DEF_N"));
                 }
@@ -96,8 +93,7 @@ namespace SerialmURP_CP.Tests
                     Digitar(form, "maskedTextBox_RTC_RELE", "800");
                     Clicar(form, "carregar_config_icone");
                     Assert.True(Concluir(form, "Programação através da serial (Prog Hbl) desativada"));
-                    Clicar(form, "ler_config_icone");
-                    Assert.True(Concluir(form));
+                    LerRele(form);
                     Assert.Equal("500", Texto(form, "maskedTextBox_RTC_RELE"));
                     Assert.False(Campo<CheckBox>(form, "checkBox_Prog_Hbl").Checked);
                 }
