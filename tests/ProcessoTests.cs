@@ -43,14 +43,18 @@ namespace SerialmURP_CP.Tests
             return new Point(r.X + r.Width / 2, r.Y + r.Height / 2);
         }
 
-        /// <summary>Clicks at a point of the child's window, as the user does, with xdotool.</summary>
-        static void ClicarNaJanela(Point ponto)
+        /// <summary>
+        /// Clicks at a point of the child's window, as the user does, with xdotool, until the
+        /// program ends (a click before the window takes input is lost), and gives its exit code.
+        /// </summary>
+        static int ClicarAteSair(Process programa, Point ponto)
         {
             string geometria = Executar("timeout", "30 xdotool search --sync --name \"^Calvano Controles\" getwindowgeometry --shell");
             int x = int.Parse(Regex.Match(geometria, @"X=(\d+)").Groups[1].Value);
             int y = int.Parse(Regex.Match(geometria, @"Y=(\d+)").Groups[1].Value);
-            System.Threading.Thread.Sleep(1000);
-            Executar("xdotool", "mousemove " + (x + ponto.X) + " " + (y + ponto.Y) + " click 1");
+            for (int i = 0; i < 10 && !programa.WaitForExit(2000); i++)
+                Executar("xdotool", "mousemove " + (x + ponto.X) + " " + (y + ponto.Y) + " click 1");
+            return Sair(programa);
         }
 
         static int Sair(Process programa)
@@ -68,8 +72,7 @@ namespace SerialmURP_CP.Tests
 
             NovaPasta();
             var programa = Iniciar("mono", "\"" + Exe + "\"");
-            ClicarNaJanela(ponto);
-            Assert.Equal(1, Sair(programa));
+            Assert.Equal(1, ClicarAteSair(programa, ponto));
             Assert.False(File.Exists(Ini));
             Assert.True(File.Exists("c:\\Calvano\\mURP1501\\mURP1501_default.rcf"));
         }
@@ -82,8 +85,7 @@ namespace SerialmURP_CP.Tests
             Fechar(modelo);
 
             var programa = Iniciar("mono", "\"" + Exe + "\"");
-            ClicarNaJanela(ponto);
-            Assert.Equal(1, Sair(programa));
+            Assert.Equal(1, ClicarAteSair(programa, ponto));
             Assert.True(File.Exists(Ini));
         }
 
