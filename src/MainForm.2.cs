@@ -228,10 +228,11 @@ namespace Microsoft.Samples.SerialTest
 				case INT_8:
 				case FRAC_8:
 				case FRAC_8_3:
-				case FRAC_8_2_CASAS_1:
 				// Literal 4 is encoded like FRAC_8. The display side treats it as FRAC_8 with an
 				// "off" threshold.
 				case 4: normaliza_valor_frac_8(ptr_buffer);
+					break;
+				case FRAC_8_2_CASAS_1: normaliza_valor_frac_8_2_CASAS_1(ptr_buffer);
 					break;
 				case INT_8_x10: normaliza_valor_int_8_10(ptr_buffer);
 					break;
@@ -341,10 +342,10 @@ namespace Microsoft.Samples.SerialTest
 		void normaliza_valor_int_8_10(byte ptr_buffer)
 		{
 			// The stored byte times NO_MULT_10 is the displayed value. The byte is overwritten
-			// with temp_double / NO_MULT before the comparison, and temp_float still holds the old
+			// with temp_double / NO_MULT_10 before the comparison, and temp_float still holds the old
 			// value.
 			temp_float = programacao_reg[ptr_buffer] * NO_MULT_10;
-			programacao_reg[ptr_buffer] = ((byte)(temp_double / NO_MULT));
+			programacao_reg[ptr_buffer] = ((byte)(temp_double / NO_MULT_10));
 			if (((temp_float - temp_double) > 0.1) || ((temp_double - temp_float) > 0.1))
 			{
 				temp_float = programacao_reg[ptr_buffer];

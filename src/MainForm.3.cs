@@ -778,9 +778,9 @@ namespace Microsoft.Samples.SerialTest
                         write_calib = false;
                     }
                     Cursor.Current = Cursors.Arrow;
-                    // This sets LendoProgEnable to true even after it was cleared in the refused
-                    // branch just above, so a later identification will start a settings read.
-                    LendoProgEnable = true;
+                    // The settings read after an accepted calibration write ends the session
+                    // through LendoProgEnable (update_prog3). A refused write cleared write_calib.
+                    if (write_calib) LendoProgEnable = true;
                 }
                 else if (medidas_pre_leitura_config)
                 {

@@ -529,7 +529,7 @@ namespace Microsoft.Samples.SerialTest
 
             if (res.ShowDialog() == DialogResult.OK) /* se o usuário escolheu o arquivo */
             {
-                FileStream fM = new FileStream(res.FileName, FileMode.Open, FileAccess.ReadWrite);
+                FileStream fM = new FileStream(res.FileName, FileMode.Open, FileAccess.Read);
                 BinaryReader sr = new BinaryReader(fM);
 
                 /////////////  Ler arquivo .rcf
@@ -597,7 +597,7 @@ namespace Microsoft.Samples.SerialTest
         /// </summary>
         private void ler_arquivo_config_teste_void()
         {
-            FileStream fM = new FileStream((ArquivoTeste + ".rcf"), FileMode.Open, FileAccess.ReadWrite);
+            FileStream fM = new FileStream((ArquivoTeste + ".rcf"), FileMode.Open, FileAccess.Read);
             BinaryReader sr = new BinaryReader(fM);
 
             indice_do_atributo = 3;
@@ -665,6 +665,8 @@ namespace Microsoft.Samples.SerialTest
             // FileName is empty when the dialog is cancelled, so nothing is written.
             if (res.FileName != "")
             {
+                // The binary file always takes .rcf, so its .txt copy below never replaces it.
+                res.FileName = Path.ChangeExtension(res.FileName, ".rcf");
                 if (File.Exists(res.FileName))
                 {
                     File.Delete(res.FileName);

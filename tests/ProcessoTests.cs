@@ -102,8 +102,9 @@ namespace SerialmURP_CP.Tests
                 File.WriteAllBytes("lote.rcf", arquivo);
 
                 // With no window to pick the port, the program takes the last one the system lists:
-                // /dev/ttyS0 here. A private mount namespace puts the stand-in there for this run.
-                var programa = Iniciar("unshare", "-m sh -c 'mount --bind \"$(readlink -f " + rele.Caminho + ")\" /dev/ttyS0 && exec mono \"" + Exe + "\" lote'");
+                // /dev/ttyS0 here. A private mount namespace puts the stand-in there for this run,
+                // and makes the file read-only, as on a read-only medium.
+                var programa = Iniciar("unshare", "-m sh -c 'mount --bind \"$(readlink -f " + rele.Caminho + ")\" /dev/ttyS0 && mount --bind lote.rcf lote.rcf && mount -o remount,ro,bind lote.rcf && exec mono \"" + Exe + "\" lote'");
                 Assert.Equal(1, Sair(programa));
 
                 var outro = Mostrar();
@@ -148,6 +149,23 @@ namespace SerialmURP_CP.Tests
                     Assert.Equal("170", Texto(outro, "maskedTextBox_Calibracao_IG"));
                 }
                 finally { Fechar(outro); }
+            }
+
+            // Refused with serial programming off; the next command then runs as asked.
+            using (var rele = new Rele("--reg 14=0 --reg 0x80=0x0100 --reg 0x84=0x0500"))
+            {
+                var form = Abrir(antes: f => f.SelecaoVersao = "ENGENHARIA");
+                try
+                {
+                    Porta(form, rele.Caminho);
+                    LerRele(form);
+                    Clicar(form, "button_gravar_calibracao");
+                    Assert.True(Concluir(form, "Programação através da serial (Prog Hbl) desativada"));
+                    Clicar(form, "button_rearme_max_min");
+                    Assert.True(Concluir(form));
+                    Assert.Equal("100", Texto(form, "textBox_leitura_max_IA"));
+                }
+                finally { Fechar(form); }
             }
         }
     }

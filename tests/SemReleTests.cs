@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -159,8 +160,11 @@ namespace SerialmURP_CP.Tests
             var form = Abrir();
             try
             {
+                // A read-only file, as on a read-only medium (root passes file modes, not this).
                 File.Copy(Fabrica, "fabrica.rcf");
-                LerArquivo(form, "fabrica.rcf");
+                Process.Start("sh", "-c 'mount --bind fabrica.rcf fabrica.rcf && mount -o remount,ro,bind fabrica.rcf'").WaitForExit();
+                try { LerArquivo(form, "fabrica.rcf"); }
+                finally { Process.Start("umount", "fabrica.rcf").WaitForExit(); }
                 Assert.True(Esperar(() => Texto(form, "maskedTextBox_RTC_RELE") == "500"));
                 Assert.Equal("Aguardando comando", Texto(form, "textBox_mensagens"));
                 Assert.Equal("1", Texto(form, "maskedTextBox_IP_F"));
@@ -214,6 +218,12 @@ namespace SerialmURP_CP.Tests
                 Assert.Contains(";;ISF;1500\r\n", txt);
                 Assert.Contains(";;ISG;100\r\n", txt);
                 Assert.Contains(";;61;off\r\n", txt);
+
+                // A .txt name, which the dialog offers: the binary file still goes to .rcf.
+                ResponderDialogo("Gravar arquivo de configuração", Path.GetFullPath("copia.txt"));
+                Clicar(form, "button_gravar_arquivo_icone");
+                Assert.Equal(rcf, File.ReadAllBytes("copia.rcf"));
+                Assert.Contains(";;ISF;1500\r\n", File.ReadAllText("copia.txt"));
             }
             finally { Fechar(form); }
 
