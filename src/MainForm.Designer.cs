@@ -12,7 +12,7 @@ namespace Microsoft.Samples.SerialTest {
             this.timerMain = new System.Windows.Forms.Timer(this.components);
             this.button_sair = new Button();
             this.textBox_mensagens = new TextBox();
-            this.timer1 = new Timer(this.components);
+            this.timer_piscar = new Timer(this.components);
             this.maskedTextBox_endereco_rede = new MaskedTextBox();
             this.comboBox_seleciona_com = new ComboBox();
             this.toolTip1 = new ToolTip(this.components);
@@ -277,7 +277,7 @@ namespace Microsoft.Samples.SerialTest {
             this.button_sair.Size = new Size(57, 44);
             this.button_sair.TabIndex = 4;
             this.button_sair.Text = "Sair";
-            this.button_sair.Click += new System.EventHandler(this.buttonExit_Click);
+            this.button_sair.Click += new System.EventHandler(this.button_sair_Click);
             // 
             // textBox_mensagens
             // 
@@ -287,13 +287,13 @@ namespace Microsoft.Samples.SerialTest {
             this.textBox_mensagens.Size = new System.Drawing.Size(942, 26);
             this.textBox_mensagens.TabIndex = 102;
             this.textBox_mensagens.Text = "AGUARDANDO TERMO DE RESPONSABILIDADE";
-            this.textBox_mensagens.TextChanged += new System.EventHandler(this.textBox11_TextChanged);
+            this.textBox_mensagens.TextChanged += new System.EventHandler(this.textBox_mensagens_TextChanged);
             // 
-            // timer1
+            // timer_piscar
             // 
-            this.timer1.Enabled = true;
-            this.timer1.Interval = 500;
-            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            this.timer_piscar.Enabled = true;
+            this.timer_piscar.Interval = 500;
+            this.timer_piscar.Tick += new System.EventHandler(this.timer_piscar_Tick);
             // 
             // maskedTextBox_endereco_rede
             // 
@@ -305,7 +305,7 @@ namespace Microsoft.Samples.SerialTest {
             this.maskedTextBox_endereco_rede.Size = new System.Drawing.Size(168, 22);
             this.maskedTextBox_endereco_rede.TabIndex = 112;
             this.toolTip1.SetToolTip(this.maskedTextBox_endereco_rede, "Endereço de rede correspondente ao relé, faixa = 1 a 247");
-            this.maskedTextBox_endereco_rede.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_endereco_rede_TypeValidationCompleted_1);
+            this.maskedTextBox_endereco_rede.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_endereco_rede_TypeValidationCompleted);
             this.maskedTextBox_endereco_rede.KeyPress += new KeyPressEventHandler(this.maskedTextBox_endereco_rede_KeyPress);
             // 
             // comboBox_seleciona_com
@@ -319,7 +319,7 @@ namespace Microsoft.Samples.SerialTest {
             this.comboBox_seleciona_com.Size = new System.Drawing.Size(145, 24);
             this.comboBox_seleciona_com.TabIndex = 111;
             this.toolTip1.SetToolTip(this.comboBox_seleciona_com, "Seleciona a serial COM conectada ao relé");
-            this.comboBox_seleciona_com.SelectedIndexChanged += new System.EventHandler(this.comboBox_seciona_com_SelectedIndexChanged);
+            this.comboBox_seleciona_com.SelectedIndexChanged += new System.EventHandler(this.comboBox_seleciona_com_SelectedIndexChanged);
             this.comboBox_seleciona_com.KeyPress += new KeyPressEventHandler(this.comboBox_seleciona_com_KeyPress);
             //
             // toolTip1
@@ -597,7 +597,7 @@ namespace Microsoft.Samples.SerialTest {
             this.button_ler_arquivo_icone.TabIndex = 420;
             this.toolTip1.SetToolTip(this.button_ler_arquivo_icone, "Ler arquivo de configuração");
             this.button_ler_arquivo_icone.UseVisualStyleBackColor = false;
-            this.button_ler_arquivo_icone.Click += new System.EventHandler(this.button_ler_arquivo__config_icone_Click);    
+            this.button_ler_arquivo_icone.Click += new System.EventHandler(this.button_ler_arquivo_config_icone_Click);    
             // 
             // comboBox_Paridade_Comp
             // 
@@ -632,8 +632,8 @@ namespace Microsoft.Samples.SerialTest {
             this.comboBox_hbl.Size = new System.Drawing.Size(168, 24);
             this.comboBox_hbl.TabIndex = 503;
             this.toolTip1.SetToolTip(this.comboBox_hbl, "Parametrização através Serial.");
-            this.comboBox_hbl.SelectedIndexChanged += new System.EventHandler(this.comboBox_paridade_SelectedIndexChanged);
-            this.comboBox_hbl.KeyPress += new KeyPressEventHandler(this.comboBox_paridade_KeyPress);
+            this.comboBox_hbl.SelectedIndexChanged += new System.EventHandler(this.comboBox_hbl_SelectedIndexChanged);
+            this.comboBox_hbl.KeyPress += new KeyPressEventHandler(this.comboBox_hbl_KeyPress);
             // 
             // comboBox_StopBit
             // 
@@ -699,7 +699,7 @@ namespace Microsoft.Samples.SerialTest {
             this.button_reset_bandeirolas.Text = "R";
             this.toolTip1.SetToolTip(this.button_reset_bandeirolas, "Reset de bandeirolas");
             this.button_reset_bandeirolas.UseVisualStyleBackColor = true;
-            this.button_reset_bandeirolas.Click += new System.EventHandler(this.button_reset_remoto_Click);
+            this.button_reset_bandeirolas.Click += new System.EventHandler(this.button_reset_bandeirolas_Click);
             // 
             // checkBox_ciclico
             // 

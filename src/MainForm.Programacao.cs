@@ -511,7 +511,7 @@ namespace Microsoft.Samples.SerialTest
 			fM.Close();
         }
 
-        private void button_ler_arquivo__config_icone_Click(object sender, System.EventArgs e)
+        private void button_ler_arquivo_config_icone_Click(object sender, System.EventArgs e)
         {
             ler_arquivo_config_void();
         }
@@ -869,7 +869,7 @@ namespace Microsoft.Samples.SerialTest
         /// Remote commands first read type/version. The coil flag tells that flow which coil to
         /// send afterwards. The controls stay disabled until it finishes.
         /// </summary>
-        private void button_reset_remoto_Click(object sender, System.EventArgs e)
+        private void button_reset_bandeirolas_Click(object sender, System.EventArgs e)
         {
             coil_48_pre_leitura_tipo_versao = true;
             ler_tipo_versao_click();

@@ -66,7 +66,7 @@ namespace Microsoft.Samples.SerialTest {
       }
     }
 
-    void buttonExit_Click(object sender, EventArgs e)
+    void button_sair_Click(object sender, EventArgs e)
     {
         sair();
     }
@@ -131,12 +131,12 @@ namespace Microsoft.Samples.SerialTest {
 
 
 
-    void textBox11_TextChanged(object sender, EventArgs e)
+    void textBox_mensagens_TextChanged(object sender, EventArgs e)
     {
     }
 
         
-    void timer1_Tick(object sender, System.EventArgs e)
+    void timer_piscar_Tick(object sender, System.EventArgs e)
     {
         
         // The message box blinks only while piscar is set or while one of these exact message
@@ -717,7 +717,7 @@ namespace Microsoft.Samples.SerialTest {
     }
     // *************************************************************************************
 
-    void maskedTextBox_endereco_rede_TypeValidationCompleted_1(object sender, TypeValidationEventArgs e)
+    void maskedTextBox_endereco_rede_TypeValidationCompleted(object sender, TypeValidationEventArgs e)
     {
         // This field has no separate _Check method. The validation runs directly in the event
         // handler.
@@ -801,7 +801,7 @@ namespace Microsoft.Samples.SerialTest {
         convert_data_to_string1(temp_float);
     }
 
-    void comboBox_paridade_SelectedIndexChanged(object sender, EventArgs e)
+    void comboBox_hbl_SelectedIndexChanged(object sender, EventArgs e)
     {
         int indice_do_atributo = 105;
 
@@ -809,7 +809,7 @@ namespace Microsoft.Samples.SerialTest {
                 programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = (byte)comboBox_hbl.SelectedIndex;
     }
 
-    void comboBox_paridade_KeyPress(object sender, KeyPressEventArgs e)
+    void comboBox_hbl_KeyPress(object sender, KeyPressEventArgs e)
     {
         if (e.KeyChar == 13)
         {
@@ -818,7 +818,7 @@ namespace Microsoft.Samples.SerialTest {
             if (comboBox_hbl.SelectedIndex != -1)
                 programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = (byte)comboBox_hbl.SelectedIndex;
         }
-        else comboBox_hbl.SelectedIndex = 1;  // Seleciona paridade Par
+        else comboBox_hbl.SelectedIndex = 1;  // Seleciona ON
         if (e.KeyChar == 13)
         {
             maskedTextBox_endereco_rede.Focus();
@@ -959,7 +959,7 @@ namespace Microsoft.Samples.SerialTest {
 
     // -------------------------------------------------------------------------------------------------------------------------------------
   
-    void comboBox_seciona_com_SelectedIndexChanged(object sender, EventArgs e)
+    void comboBox_seleciona_com_SelectedIndexChanged(object sender, EventArgs e)
     {
         portname_string = comboBox_seleciona_com.Text;
         // A port change closes the connection, so the next OpenPort builds Serial_modbus with the

@@ -406,7 +406,7 @@ public float multiplicador_rtc_rtp;
 		private System.Windows.Forms.PictureBox pictureBox_LOGO_CALVANO;
 		private System.Windows.Forms.RichTextBox richTextBox_termo_texto;
 		private System.Windows.Forms.Button button_sair;
-		private System.Windows.Forms.Timer timer1;
+		private System.Windows.Forms.Timer timer_piscar;
 		private System.Windows.Forms.Timer timerMain;
 		private System.Windows.Forms.Timer timer_watch_dog;
 		private System.Windows.Forms.TabControl tabControl;
