@@ -228,18 +228,18 @@ namespace Microsoft.Samples.SerialTest
 				case INT_8:
 				case FRAC_8:
 				case FRAC_8_3:
-				// Literal 4 is encoded like FRAC_8. The display side treats it as FRAC_8 with an
+				// FRAC_8_OFF is encoded like FRAC_8. The display side treats it as FRAC_8 with an
 				// "off" threshold.
-				case 4: normaliza_valor_frac_8(ptr_buffer);
+				case FRAC_8_OFF: normaliza_valor_frac_8(ptr_buffer);
 					break;
 				case FRAC_8_2_CASAS_1: normaliza_valor_frac_8_2_CASAS_1(ptr_buffer);
 					break;
 				case INT_8_x10: normaliza_valor_int_8_10(ptr_buffer);
 					break;
 				case INT_16:
-				// Literal 2 is encoded like INT_16. The display side shows "off" when the value
+				// INT_16_OFF is encoded like INT_16. The display side shows "off" when the value
 				// equals the attribute's limit.
-				case 2: normaliza_valor_int_16(ptr_buffer);
+				case INT_16_OFF: normaliza_valor_int_16(ptr_buffer);
 					break;
 				case FRAC_14: normaliza_valor_frac_14(ptr_buffer);
 					break;
@@ -263,8 +263,8 @@ namespace Microsoft.Samples.SerialTest
 			temp_float = temp_float / DIV_FRAC_4_1;
 			if (((temp_float - temp_double) > 0.1) || ((temp_double - temp_float) > 0.1))
 			{
-				programacao_reg[ptr_buffer] = ((byte)(temp_double / FRAC_6));
-				programacao_reg[ptr_buffer + 1] = ((byte)((temp_double % FRAC_6) * FRAC_6));
+				programacao_reg[ptr_buffer] = ((byte)(temp_double / DIV_FRAC_4_1));
+				programacao_reg[ptr_buffer + 1] = ((byte)((temp_double % DIV_FRAC_4_1) * DIV_FRAC_4_1));
 				temp_float = ((float)(programacao_reg[ptr_buffer] * MULT_POW_8) + (float)programacao_reg[ptr_buffer + 1]) / DIV_FRAC_4_1;
 				convert_data_to_string2(temp_float);
 			}
@@ -439,7 +439,7 @@ namespace Microsoft.Samples.SerialTest
 					break;
 				// Here the low byte alone is divided by MULT_POW_8. The display reads "off" at or
 				// above the attribute's limit for the selected 1A/5A range minus 0.004.
-				case 4: temp_float = temp_float * ((float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] + ((float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1]) / MULT_POW_8);
+				case FRAC_8_OFF: temp_float = temp_float * ((float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] + ((float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1]) / MULT_POW_8);
 					if (temp_float >= (float)(registro_atributo[indice_do_atributo + 1 + seleciona_1A_5A] - 0.004))
 						tmp_string = "off";
 					else
@@ -456,11 +456,11 @@ namespace Microsoft.Samples.SerialTest
 					temp_float = temp_float * NO_MULT_10;
 					convert_data_to_string1(temp_float);
 					break;
-				// INT_16 and case 2 ignore the multiplier and show the raw 16-bit value.
+				// INT_16 and INT_16_OFF ignore the multiplier and show the raw 16-bit value.
 				case INT_16: temp_float = ((float)(programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1]);
 					convert_data_to_string1(temp_float);
 					break;
-				case 2:
+				case INT_16_OFF:
 					temp_float = (float)(programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1];
 					if (temp_float == ((float)registro_atributo[indice_do_atributo + 1 + seleciona_1A_5A]))
 						tmp_string = "off";
@@ -571,11 +571,11 @@ namespace Microsoft.Samples.SerialTest
 					temp_float = ((float)(medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2]] * MULT_POW_8) + (float)medidas_reg_6104[(int)medidas_atributo[indice_do_atributo + 2] + 1]);
 					convert_data_to_string1(temp_float);
 					break;
-				case 2:
+				case INT_16_OFF:
 					break;
-				case 18:
+				case FRAC_8_2_CASAS:
 					break;
-				case 19:
+				case FRAC_8_2_CASAS_1:
 					break;
 			}
 		}

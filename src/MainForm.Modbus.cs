@@ -119,7 +119,7 @@ namespace Microsoft.Samples.SerialTest
 										System.Array.Copy(modbus.receiveBuffer, 3, programacao_reg, 43, 20);
 										update_prog3();
 										break;
-                                    case 0x80:    // read memory, measurements 6104-0/6107-4
+                                    case INICIO_REGISTROS_MEDIDA:    // read memory, measurements 6104-0/6107-4
                                         // The header is kept, so the measurement data starts at
                                         // medidas_reg_6104[3].
                                         System.Array.Copy(modbus.receiveBuffer, medidas_reg_6104, 19);
@@ -140,7 +140,7 @@ namespace Microsoft.Samples.SerialTest
 								// next register is written until address reaches 7, and then the
 								// settings are refreshed.
 								modbus.address = modbus.address + 1;
-								if (modbus.address >= 7) update_prog();
+								if (modbus.address >= QUANTIDADE_REGISTROS_CONF_WRITE) update_prog();
 								else write_prog_6_click();
 								break;
 							case 16:
@@ -239,7 +239,7 @@ namespace Microsoft.Samples.SerialTest
 									case 20:	// leitura de reg's prog 43-63
 										ler_prog3();
 										break;
-                                    case 0x80: // Medidas e Sinalizações
+                                    case INICIO_REGISTROS_MEDIDA: // Medidas e Sinalizações
                                         ler_medidas();
                                         break;
                                     case 0x88: // Tipo e Versão
@@ -370,7 +370,7 @@ namespace Microsoft.Samples.SerialTest
         {
             modbus.crc_ok = false;
             modbus.function_code = 0x03;
-            modbus.address = 0x0080;
+            modbus.address = INICIO_REGISTROS_MEDIDA;
             timerMain.Enabled = true;
         }
 		private void ler_medidas_coil()
@@ -440,7 +440,7 @@ namespace Microsoft.Samples.SerialTest
 			Byte low_byte = 0;
 			Byte function = 0x03; //Read Holding Registers
 			Byte[] message = new byte[6];
-			instruction_address = 0x80;
+			instruction_address = INICIO_REGISTROS_MEDIDA;
 			high_byte = (Byte)(instruction_address / 256);
 			low_byte = (Byte)(instruction_address % 256);
 			message[0] = Convert.ToByte(rele_address);
@@ -448,7 +448,7 @@ namespace Microsoft.Samples.SerialTest
 			message[2] = high_byte;
 			message[3] = low_byte;
 			message[4] = 0x00;
-			message[5] = 0x08;
+			message[5] = QUANTIDADE_REGISTROS_MEDIDAS;
             modbus.SendReturnData(function, 6, message);
 		}
 		/// <summary>
@@ -674,7 +674,7 @@ namespace Microsoft.Samples.SerialTest
 			message[3] = low_byte;
 			message[4] = 0x00;
 			// Two registers are requested, 136 (type) and 137 (version).
-			message[5] = 0x02;
+			message[5] = QUANTIDADE_REGISTROS_TIPO_VERSAO;
 			modbus.SendReturnData(function, 6, message);
 		}
         private void ler_hab_prog_serial_click()
@@ -707,8 +707,8 @@ namespace Microsoft.Samples.SerialTest
         {
             atualiza_box_tipo_versao();
             // The identity check passes when ArquivoTeste is not empty or the device type equals
-            // 68. Every other path closes communication with a type mismatch message.
-            if (ArquivoTeste != "" || tipo_float == 68) // mURP1501
+            // Tipo_mURP1501. Every other path closes communication with a type mismatch message.
+            if (ArquivoTeste != "" || tipo_float == Tipo_mURP1501)
             {
                 // Only one pending operation runs after identification, and the flags are checked
                 // in this order: read settings, write settings, write calibration, measurements,
@@ -830,19 +830,19 @@ namespace Microsoft.Samples.SerialTest
         }
 		private void atualiza_box_tipo_versao()
 		{
-			indice_do_atributo = 3;
+			indice_do_atributo = INDICE_DO_TIPO;
 			// The type is the sum of the two bytes of register 136, not a 16-bit combination of
 			// them.
 			temp_float = tipo_versao[indice_do_atributo] + tipo_versao[indice_do_atributo + 1];
 			tipo_float = temp_float;
             convert_data_to_string1(temp_float);
-			indice_do_atributo = 5;
+			indice_do_atributo = INDICE_DA_VERSAO;
 			// The low byte of register 137 is read as BCD hundredths. For example, bytes 0x01 and
 			// 0x25 give 1 + (2*10 + 5)/100 = 1.25.
 			versao_float = tipo_versao[indice_do_atributo] + ( (tipo_versao[indice_do_atributo + 1] / 16 * 10 + tipo_versao[indice_do_atributo + 1] % 16)/100f );
             convert_data_to_string1(versao_float);
 				// para mURP1501
-				if (tipo_float == 68) {
+				if (tipo_float == Tipo_mURP1501) {
 					textBox_Modelo.Text = "mURP1501-5A";
 					textBox_reg136_tipo.Text  = "S" + tipo_float;
 					textBox_reg137_versao.Text = "V" + versao_float;
@@ -993,7 +993,7 @@ namespace Microsoft.Samples.SerialTest
             message[2] = high_byte;
             message[3] = low_byte;
             message[4] = 0x00;
-            message[5] = 0x0A;					// 10
+            message[5] = QUANTIDADE_REGISTROS_CONF_READ;
             modbus.SendReturnData(function, 6, message);	// primeira leitura de configurações
         }
 	}

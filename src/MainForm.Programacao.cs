@@ -34,7 +34,7 @@ namespace Microsoft.Samples.SerialTest
             buffer[3] = address_low;
             // Register count as a 16-bit big-endian value: 0x000A, which is 10 registers.
             buffer[4] = 0;
-            buffer[5] = 10;
+            buffer[5] = QUANTIDADE_REGISTROS_CONF_READ;
 
             // 6 is the request length: slave address, function code, two address bytes and two
             // count bytes.
@@ -60,7 +60,7 @@ namespace Microsoft.Samples.SerialTest
             buffer[2] = address_high;
             buffer[3] = address_low;
             buffer[4] = 0;
-            buffer[5] = 10;
+            buffer[5] = QUANTIDADE_REGISTROS_CONF_READ;
 
             modbus.SendReturnData(function_code_work, 6, buffer);				
         }
@@ -165,7 +165,7 @@ namespace Microsoft.Samples.SerialTest
             buffer[3] = address_low;
             buffer[4] = 0;
             // Writes 4 registers, which is 8 data bytes.
-            buffer[5] = 4;
+            buffer[5] = QUANTIDADE_REGISTROS_CALIBRACAO_WRITE;
             buffer[6] = 8;
             // Register n sits at programacao_reg[3 + 2n], big-endian. Register 20 starts at byte
             // 43, so bytes 43..50 are copied.
@@ -265,7 +265,7 @@ namespace Microsoft.Samples.SerialTest
             buffer[2] = address_high;
             buffer[3] = address_low;
             buffer[4] = 0;
-			buffer[5] = 7;
+			buffer[5] = QUANTIDADE_REGISTROS_CONF_WRITE;
 			// The byte count is derived from the register count: 7 × 2 = 14.
 			buffer[6] = (byte)(buffer[5] * 2);
 			Array.Copy(programacao_reg, (3 + address * 2), buffer, 7, 14);				
@@ -498,14 +498,14 @@ namespace Microsoft.Samples.SerialTest
         /// </summary>
         private void criar_fabrica_cfg()
         {			
-			int coil;
+			int tamanho;
 						
-			coil = 76;
-			Array.Copy(SerialmURP_CP.Properties.Resources.mURP1501_default, work_buffer, coil);
+			tamanho = 76;
+			Array.Copy(SerialmURP_CP.Properties.Resources.mURP1501_default, work_buffer, tamanho);
 			
 			FileStream fM = new FileStream(path_config, FileMode.CreateNew);
 			BinaryWriter sr = new BinaryWriter(fM);
-			for (int i = 0; i < coil; i++)
+			for (int i = 0; i < tamanho; i++)
 				sr.Write((byte)work_buffer[i]);
 			sr.Close();
 			fM.Close();
@@ -533,19 +533,19 @@ namespace Microsoft.Samples.SerialTest
                 BinaryReader sr = new BinaryReader(fM);
 
                 /////////////  Ler arquivo .rcf
-                indice_do_atributo = 3;
+                indice_do_atributo = INDICE_DO_TIPO;
                 // .rcf layout: 4 type/version bytes, 9 version-text bytes, then 63 bytes copied
                 // straight into programacao_reg[0..62].
                 tipo_versao[indice_do_atributo] = sr.ReadByte();
                 tipo_versao[indice_do_atributo + 1] = sr.ReadByte();
-                indice_do_atributo = 5;
+                indice_do_atributo = INDICE_DA_VERSAO;
                 tipo_versao[indice_do_atributo] = sr.ReadByte();
                 tipo_versao[indice_do_atributo + 1] = sr.ReadByte();
 				// atualiza_box_tipo_versao derives tipo_float from the bytes just read. A file is
-				// accepted only when it equals 68.
+				// accepted only when it equals Tipo_mURP1501.
 				atualiza_box_tipo_versao();
 
-                if (tipo_float == 68)
+                if (tipo_float == Tipo_mURP1501)
                 {
                     Arquivo_Versao_text[0] = sr.ReadByte();
                     Arquivo_Versao_text[1] = sr.ReadByte();
@@ -600,15 +600,15 @@ namespace Microsoft.Samples.SerialTest
             FileStream fM = new FileStream((ArquivoTeste + ".rcf"), FileMode.Open, FileAccess.Read);
             BinaryReader sr = new BinaryReader(fM);
 
-            indice_do_atributo = 3;
+            indice_do_atributo = INDICE_DO_TIPO;
             tipo_versao[indice_do_atributo] = sr.ReadByte();
             tipo_versao[indice_do_atributo + 1] = sr.ReadByte();
-            indice_do_atributo = 5;
+            indice_do_atributo = INDICE_DA_VERSAO;
             tipo_versao[indice_do_atributo] = sr.ReadByte();
             tipo_versao[indice_do_atributo + 1] = sr.ReadByte();
 			atualiza_box_tipo_versao();
 
-            if (tipo_float == 68)
+            if (tipo_float == Tipo_mURP1501)
             {
                 Arquivo_Versao_text[0] = sr.ReadByte();
                 Arquivo_Versao_text[1] = sr.ReadByte();
@@ -676,10 +676,10 @@ namespace Microsoft.Samples.SerialTest
                 BinaryWriter sr = new BinaryWriter(fM);
 
                 /////////////  Gravar arquivo .rcf
-                indice_do_atributo = 3;
+                indice_do_atributo = INDICE_DO_TIPO;
                 sr.Write((byte)tipo_versao[indice_do_atributo]);
                 sr.Write((byte)tipo_versao[indice_do_atributo + 1]);
-                indice_do_atributo = 5;
+                indice_do_atributo = INDICE_DA_VERSAO;
                 sr.Write((byte)tipo_versao[indice_do_atributo]);
                 sr.Write((byte)tipo_versao[indice_do_atributo + 1]);
 
