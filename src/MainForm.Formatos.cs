@@ -325,7 +325,7 @@ namespace Microsoft.Samples.SerialTest
 			if (((temp_float - temp_double) > 0.001) || ((temp_double - temp_float) > 0.001))
 			{
 				programacao_reg[ptr_buffer] = ((byte)(temp_double));
-				if ((temp_double % 1) >= (float)0.5)
+				if ((temp_double % 1) >= 0.5)
 				{
 					programacao_reg[ptr_buffer + 1] = ((byte)((temp_double % 1) * MULT_POW_8+1));
 					temp_float = programacao_reg[ptr_buffer] + ((float)programacao_reg[ptr_buffer + 1] / MULT_POW_8);

@@ -495,11 +495,11 @@ namespace Microsoft.Samples.SerialTest
 			temp_point = 3;
 			// Both ++ operands are evaluated left to right, so this reads bytes 3 and 4 as a
 			// big-endian word. For example, 0x01 and 0xF4 give 1*256 + 244 = 500.
-			temp_float = (float)(programacao_reg[temp_point++] * 256 + programacao_reg[temp_point++]) ;
+			temp_float = programacao_reg[temp_point++] * 256 + programacao_reg[temp_point++];
 			rtc_float = temp_float;
             // Same big-endian read, here from bytes 0x11 and 0x12.
             temp_point = 0x11;
-			temp_float = (float)(programacao_reg[temp_point++] * 256 + programacao_reg[temp_point++]) ;
+			temp_float = programacao_reg[temp_point++] * 256 + programacao_reg[temp_point++];
 			rtc_gs_float = temp_float;			
 			indice_do_atributo = 0;
             ajusta_multiplicador_medida();     // atribui o texto na string "tmp_string", auxiliar para escrita da caixa do formulário

@@ -271,7 +271,7 @@ namespace Microsoft.Samples.SerialTest
 			Array.Copy(programacao_reg, (3 + address * 2), buffer, 7, 14);				
 
             // Frame length 7 + 14 = 21.
-            modbus.SendReturnData(function_code_work,(byte)(7 + buffer[6]), buffer);
+            modbus.SendReturnData(function_code_work, 7 + buffer[6], buffer);
             timerMain.Enabled = true;
 
             Cursor.Current = Cursors.Arrow;
@@ -306,7 +306,7 @@ namespace Microsoft.Samples.SerialTest
             buffer[6] = (byte)(qtde_reg * 2);
             Array.Copy(programacao_reg, (3 + address * 2), buffer, 7, (qtde_reg * 2));
 
-            modbus.SendReturnData(function_code_work, (byte)((qtde_reg * 2) + 7), buffer);
+            modbus.SendReturnData(function_code_work, (qtde_reg * 2) + 7, buffer);
             timerMain.Enabled = true;
 
             Cursor.Current = Cursors.Arrow;
@@ -506,7 +506,7 @@ namespace Microsoft.Samples.SerialTest
 			FileStream fM = new FileStream(path_config, FileMode.CreateNew);
 			BinaryWriter sr = new BinaryWriter(fM);
 			for (int i = 0; i < tamanho; i++)
-				sr.Write((byte)work_buffer[i]);
+				sr.Write(work_buffer[i]);
 			sr.Close();
 			fM.Close();
         }
@@ -677,11 +677,11 @@ namespace Microsoft.Samples.SerialTest
 
                 /////////////  Gravar arquivo .rcf
                 indice_do_atributo = INDICE_DO_TIPO;
-                sr.Write((byte)tipo_versao[indice_do_atributo]);
-                sr.Write((byte)tipo_versao[indice_do_atributo + 1]);
+                sr.Write(tipo_versao[indice_do_atributo]);
+                sr.Write(tipo_versao[indice_do_atributo + 1]);
                 indice_do_atributo = INDICE_DA_VERSAO;
-                sr.Write((byte)tipo_versao[indice_do_atributo]);
-                sr.Write((byte)tipo_versao[indice_do_atributo + 1]);
+                sr.Write(tipo_versao[indice_do_atributo]);
+                sr.Write(tipo_versao[indice_do_atributo + 1]);
 
                 // The application's own version text is written, not the one read from a loaded
                 // file.
@@ -696,7 +696,7 @@ namespace Microsoft.Samples.SerialTest
                 sr.Write((byte)Versao_text[8]);
 
                 for (int i = 0; i < 63; i++)
-                    sr.Write((byte)programacao_reg[i]);
+                    sr.Write(programacao_reg[i]);
                 sr.Close();
                 fM.Close();
 
