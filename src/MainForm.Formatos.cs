@@ -182,7 +182,7 @@ namespace Microsoft.Samples.SerialTest
 		{
 			maskedTextBox_RTC_RELE.Text = "ERRO";
 		}
-		void maskedTextBox_RTC_GS_RELE_erro()
+		void maskedTextBox_RTC_GS_erro()
 		{
 			maskedTextBox_RTC_GS.Text = "ERRO";
 		}

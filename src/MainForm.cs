@@ -552,13 +552,13 @@ namespace Microsoft.Samples.SerialTest {
         {
             temp_double = System.Convert.ToDouble(maskedTextBox_RTC_GS.Text);
             if ((temp_double < registro_atributo[indice_do_atributo + seleciona_1A_5A]) || (temp_double > registro_atributo[indice_do_atributo + seleciona_1A_5A + 1]))
-                maskedTextBox_RTC_GS_RELE_erro();
+                maskedTextBox_RTC_GS_erro();
             else
                 normaliza_programacao_reg();
         }
         catch (FormatException)
         {
-            maskedTextBox_RTC_GS_RELE_erro();
+            maskedTextBox_RTC_GS_erro();
         }
     }
 
